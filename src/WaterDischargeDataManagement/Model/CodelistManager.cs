@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using WaterDischargeDataManagement.ZenterixCodeListService;
+using Row = WaterDischargeDataManagement.ZenterixCodeListService.Row;
+
+namespace WaterDischargeDataManagement.Model
+{
+    /// <summary>
+    /// This class provides various methods for codelist management.
+    /// </summary>
+    [Serializable]
+    public class CodelistManager
+    {
+        /// <summary>
+        /// Gets or sets the codelists.
+        /// </summary>
+        /// <value>
+        /// The codelists.
+        /// </value>
+        public List<Codelist> Codelists { get; set; }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CodelistManager"/> class.
+        /// </summary>
+        public CodelistManager()
+        {
+            // The relative path resolves against the current working directory, not the executable
+            // folder. If the settings file exists, the defaults below are skipped entirely.
+            if (!File.Exists(@".\CodeListManagerSettings.xml"))
+            {
+
+                // This default catalogue exists only in memory. It reaches disk only when
+                // Serialize is called.
+                Codelists = new List<Codelist>();
+                Codelists.Add(new Codelist(3899, "POST_CODES_AT"));
+                Codelists.Add(new Codelist(8611, "MUNICIPALITIES_AT"));
+                Codelists.Add(new Codelist(4786, "POLITICAL_DISTRICTS_AT"));
+                Codelists.Add(new Codelist(2809, "SUBSTANCES_WATER_CONSTITUENTS_EMREGOW"));
+                Codelists.Add(new Codelist(2495, "WATER_CONSTITUENT_CLASSIFICATION_EMREGOW"));
+                Codelists.Add(new Codelist(7096, "SUBSTANCES_WATER_CONSTITUENTS_EMREGOW"));
+                Codelists.Add(new Codelist(7318, "LIMIT_VALUE_CATEGORIES"));
+            }
+            else
+            {
+                // This throws if the file is locked or is not a serialized List of Codelist.
+                Codelists = Deserialize(@".\CodeListManagerSettings.xml");
+            }
+        }
+
+        public void RefreshLists()
+        {
+        }
+
+        public void RefreshListById(string id)
+        {
+            CodeListData data3 = new CodeListData();
+            CodeListPortTypeClient client1 = new CodeListPortTypeClient("CodeListServicePort");
+            client1.ClientCredentials.UserName.UserName = "<username>";
+            client1.ClientCredentials.UserName.Password = "<password>";
+            GetCodeListByIDRequestType getReq1 = new GetCodeListByIDRequestType { CodeListID = id, LanguageID = "de" };
+            // The HTTP header must be attached inside this scope and before the call. Only then
+            // does it go out with this request's message.
+            using (new OperationContextScope(client1.InnerChannel)) // Start of the scope is here
+            {
+                var requestMessage = new HttpRequestMessageProperty();
+                 requestMessage.Headers[HttpRequestHeader.Authorization] =
+                     "Basic " +
+                     Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes(client1.ClientCredentials.UserName.UserName + ":" + client1.ClientCredentials.UserName.Password));
+                 OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = requestMessage;
+                // Any failure of the call or of reading the result ends here without a file being
+                // written.
+                try
+                {
+                    GetCodeListByIDResponseType result1 = client1.GetCodeListByID(getReq1);
+                    // Only the document is stored below. dataRows on the saved object stays null.
+                    Row[] data = result1.CodeList.SimpleCodeList.Row;
+                    CodeListDocument codelist = result1.CodeList;
+                    data3.codelist = codelist;
+                    // For id "3899" this writes .\Data\Codelist_3899.xml. If the Data folder does
+                    // not exist, the save fails inside SerializeObject.
+                    SerializeObject(data3, ".\\Data\\Codelist_" + id + ".xml");
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        private bool NeedsUpdate(string[] listIds)
+        {
+            CodeListPortTypeClient client = new CodeListPortTypeClient( "CodeListServicePort" );
+            client.ClientCredentials.UserName.UserName = "<username>";
+            client.ClientCredentials.UserName.Password = "<password>";
+            using (new OperationContextScope(client.InnerChannel)) // Start of the scope is here
+            {
+                var requestMessage = new HttpRequestMessageProperty();
+                requestMessage.Headers[HttpRequestHeader.Authorization] =
+                    "Basic " +
+                    Convert.ToBase64String(ASCIIEncoding.ASCII.GetBytes(client.ClientCredentials.UserName.UserName + ":" + client.ClientCredentials.UserName.Password));
+                OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = requestMessage;
+                try
+                {
+                    var resultDates = client.GetLatestChangeDates(listIds)[0].LatestChangeDate;
+                }
+                catch (Exception)
+                {
+                }
+            }
+            return true;
+        }
+
+        public DateTime RetrieveLastChangeDate(string[] listId)
+        {
+            CodeListPortTypeClient client = new CodeListPortTypeClient("CodeListServicePort");
+            client.ClientCredentials.UserName.UserName = "<username>";
+            client.ClientCredentials.UserName.Password = "<password>";
+            using (new OperationContextScope(client.InnerChannel)) // Start of the scope is here
+            {
+                var requestMessage = new HttpRequestMessageProperty();
+                requestMessage.Headers[HttpRequestHeader.Authorization] =
+                    "Basic " +
+                    Convert.ToBase64String(ASCIIEncoding.ASCII.GetBytes(client.ClientCredentials.UserName.UserName + ":" + client.ClientCredentials.UserName.Password));
+                OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = requestMessage;
+
+                // Only the first returned entry is used, whatever the number of ids passed. An
+                // empty response throws.
+                var resultDates = client.GetLatestChangeDates(listId)[0].LatestChangeDate;
+                return resultDates;
+            }
+        }
+
+        /// <summary>
+        /// Serializes this instance.
+        /// </summary>
+        public void Serialize()
+        {
+            XmlSerializer xs = new XmlSerializer(typeof(List<Codelist>));
+            // File.Create overwrites an existing settings file.
+            FileStream fileStream = File.Create(@".\CodeListManagerSettings.xml");
+            xs.Serialize(fileStream, Codelists);
+            fileStream.Close();
+        }
+
+        /// <summary>
+        /// Deserializes the specified filename.
+        /// </summary>
+        /// <param name="filename">The filename.</param>
+        /// <returns>The deserialized codelists.</returns>
+        public List<Codelist> Deserialize(string filename)
+        {
+            XmlSerializer ser = new XmlSerializer(typeof(List<Codelist>));
+            // FileMode.Open throws if the file does not exist.
+            FileStream fs = new FileStream(filename, FileMode.Open);
+            XmlReader reader = XmlReader.Create(fs);
+            List<Codelist> codelistManagerSettings;
+            codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
+
+            fs.Close();
+            return codelistManagerSettings;
+        }
+
+        /// <summary>
+        /// Serializes the object.
+        /// </summary>
+        /// <typeparam name="T">The serializable object type.</typeparam>
+        /// <param name="serializableObject">The serializable object.</param>
+        /// <param name="fileName">Name of the file.</param>
+        public void SerializeObject<T>(T serializableObject, string fileName)
+        {
+            // A null object writes nothing, and any existing file is left as it is.
+            if (serializableObject == null)
+            {
+                return;
+            }
+
+            try
+            {
+                XmlDocument xmlDocument = new XmlDocument();
+                XmlSerializer serializer = new XmlSerializer(serializableObject.GetType());
+                using (MemoryStream mem = new MemoryStream())
+                {
+                    serializer.Serialize(mem, serializableObject);
+                    // The stream must be rewound after writing, or Load would start reading at the
+                    // end.
+                    mem.Position = 0;
+                    xmlDocument.Load(mem);
+                    xmlDocument.Save(fileName);
+                    mem.Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                // Errors are reported only to the console, so the caller cannot tell whether the
+                // file was written.
+                System.Console.WriteLine(ex.Message);
+            }
+        }
+
+        public List<Codelist> DeserializeXml(string filename)
+        {
+            XmlSerializer ser = new XmlSerializer(typeof(List<Codelist>));
+            FileStream fs = new FileStream(filename, FileMode.Open);
+            XmlReader reader = XmlReader.Create(fs);
+            List<Codelist> codelistManagerSettings;
+            codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
+
+            fs.Close();
+            return codelistManagerSettings;
+        }
+    }
+}
