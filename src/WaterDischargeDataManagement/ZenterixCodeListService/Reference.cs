@@ -19,6 +19,214 @@ namespace WaterDischargeDataManagement.ZenterixCodeListService {
         /// <remarks/>
         required,
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws")]
+    public partial class GetCodeListByIDRequestType {
+        
+        private string codeListIDField;
+        
+        private string languageIDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string CodeListID {
+            get {
+                return this.codeListIDField;
+            }
+            set {
+                this.codeListIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string LanguageID {
+            get {
+                return this.languageIDField;
+            }
+            set {
+                this.languageIDField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws")]
+    public partial class GetCodeListByIDResponseType {
+        
+        private CodeListDocument codeListField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public CodeListDocument CodeList {
+            get {
+                return this.codeListField;
+            }
+            set {
+                this.codeListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws")]
+    public partial class GetMappingByIDRequestType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws")]
+    public partial class GetMappingByIDResponseType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws")]
+    public partial class CodeListLatestChangeDateType {
+        
+        private System.DateTime latestChangeDateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public System.DateTime LatestChangeDate {
+            get {
+                return this.latestChangeDateField;
+            }
+            set {
+                this.latestChangeDateField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws")]
+    public partial class FailureType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://docs.oasis-open.org/codelist/ns/genericode/1.0/")]
+    [System.Xml.Serialization.XmlRootAttribute("CodeList", Namespace="http://docs.oasis-open.org/codelist/ns/genericode/1.0/", IsNullable=false)]
+    public partial class CodeListDocument {
+        
+        private SimpleCodeList simpleCodeListField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public SimpleCodeList SimpleCodeList {
+            get {
+                return this.simpleCodeListField;
+            }
+            set {
+                this.simpleCodeListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://docs.oasis-open.org/codelist/ns/genericode/1.0/")]
+    public partial class SimpleCodeList {
+        
+        private Row[] rowField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Row", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public Row[] Row {
+            get {
+                return this.rowField;
+            }
+            set {
+                this.rowField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://docs.oasis-open.org/codelist/ns/genericode/1.0/")]
+    public partial class Row {
+        
+        private Value[] valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Value", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public Value[] Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://docs.oasis-open.org/codelist/ns/genericode/1.0/")]
+    public partial class Value {
+        
+        private string simpleValueField;
+        
+        private string columnRefField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string SimpleValue {
+            get {
+                return this.simpleValueField;
+            }
+            set {
+                this.simpleValueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ColumnRef {
+            get {
+                return this.columnRefField;
+            }
+            set {
+                this.columnRefField = value;
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591
@@ -26,6 +234,92 @@ namespace WaterDischargeDataManagement.ZenterixCodeListService {
 namespace WaterDischargeDataManagement.ZenterixCodeListService {
     using System;
     
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCodeListByIDRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCodeListByIDRequest", Namespace="http://edm.umweltbundesamt.at/codelistws", Order=0)]
+        public WaterDischargeDataManagement.ZenterixCodeListService.GetCodeListByIDRequestType GetCodeListByIDRequest1;
+        
+        public GetCodeListByIDRequest() {
+        }
+        
+        public GetCodeListByIDRequest(WaterDischargeDataManagement.ZenterixCodeListService.GetCodeListByIDRequestType GetCodeListByIDRequest1) {
+            this.GetCodeListByIDRequest1 = GetCodeListByIDRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCodeListByIDResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCodeListByIDResponse", Namespace="http://edm.umweltbundesamt.at/codelistws", Order=0)]
+        public WaterDischargeDataManagement.ZenterixCodeListService.GetCodeListByIDResponseType GetCodeListByIDResponse1;
+        
+        public GetCodeListByIDResponse() {
+        }
+        
+        public GetCodeListByIDResponse(WaterDischargeDataManagement.ZenterixCodeListService.GetCodeListByIDResponseType GetCodeListByIDResponse1) {
+            this.GetCodeListByIDResponse1 = GetCodeListByIDResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetMappingByIDRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMappingByIDRequest", Namespace="http://edm.umweltbundesamt.at/codelistws", Order=0)]
+        public WaterDischargeDataManagement.ZenterixCodeListService.GetMappingByIDRequestType GetMappingByIDRequest1;
+        
+        public GetMappingByIDRequest() {
+        }
+        
+        public GetMappingByIDRequest(WaterDischargeDataManagement.ZenterixCodeListService.GetMappingByIDRequestType GetMappingByIDRequest1) {
+            this.GetMappingByIDRequest1 = GetMappingByIDRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetMappingByIDResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMappingByIDResponse", Namespace="http://edm.umweltbundesamt.at/codelistws", Order=0)]
+        public WaterDischargeDataManagement.ZenterixCodeListService.GetMappingByIDResponseType GetMappingByIDResponse1;
+        
+        public GetMappingByIDResponse() {
+        }
+        
+        public GetMappingByIDResponse(WaterDischargeDataManagement.ZenterixCodeListService.GetMappingByIDResponseType GetMappingByIDResponse1) {
+            this.GetMappingByIDResponse1 = GetMappingByIDResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetLatestChangeDatesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLatestChangeDatesRequest", Namespace="http://edm.umweltbundesamt.at/codelistws", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("CodeListID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public string[] GetLatestChangeDatesRequest1;
+        
+        public GetLatestChangeDatesRequest() {
+        }
+        
+        public GetLatestChangeDatesRequest(string[] GetLatestChangeDatesRequest1) {
+            this.GetLatestChangeDatesRequest1 = GetLatestChangeDatesRequest1;
+        }
+    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
