@@ -736,11 +736,13 @@ namespace WaterDischargeDataManagement
         {
             ExportToXmlRibbonBtn.IsEnabled = true;
             ExportToXmlBtn.IsEnabled = true;
+            ExportToXmlZenterixRibbonBtn.IsEnabled = true;
         }
         private void DisableExportToXmlBtns()
         {
             ExportToXmlRibbonBtn.IsEnabled = false;
             ExportToXmlBtn.IsEnabled = false;
+            ExportToXmlZenterixRibbonBtn.IsEnabled = false;
         }
 
         private void EnableValidateBtns()
