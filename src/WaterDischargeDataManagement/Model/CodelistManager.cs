@@ -56,6 +56,17 @@ namespace WaterDischargeDataManagement.Model
 
         public void RefreshLists()
         {
+            foreach (Codelist codelist in Codelists)
+            {
+                string[] listIds = { codelist.id.ToString() };
+                if (!NeedsUpdate(listIds))
+                    continue;
+
+                RefreshListById(listIds[0]);
+                codelist.lastChangeDate = RetrieveLastChangeDate(listIds);
+                codelist.lastRefreshDate = DateTime.Now;
+            }
+            Serialize();
         }
 
         public void RefreshListById(string id)

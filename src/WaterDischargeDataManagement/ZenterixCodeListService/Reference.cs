@@ -341,7 +341,7 @@ namespace WaterDischargeDataManagement.ZenterixCodeListService {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws", ConfigurationName="ZenterixCodeListService.CodeListPortType")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://edm.umweltbundesamt.at/codelistws", ConfigurationName="WaterDischargeDataManagement.ZenterixCodeListService.CodeListPortType")]
     public interface CodeListPortType {
         
         [System.ServiceModel.OperationContractAttribute(Action="GetCodeListByID", ReplyAction="http://edm.umweltbundesamt.at/codelistws/CodeListPortType/GetCodeListByIDResp" +
