@@ -10,7 +10,7 @@ namespace WaterDischargeDataManagement.Tests
         public void Log_WritesEachMessageAsLineInGivenFolder_AndAppendFalseStartsAfresh()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            var logger = new FileLogger(folder, "IE-Konverter-Log");
+            var logger = new FileLogger(folder, "Log");
 
             logger.Log("Fehler in der Zeile mit der ID 1!");
             logger.Log("  \"nameInd\" ist ungültig!");
