@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Markup;
 using Syncfusion.XlsIO;
 using Syncfusion.XlsIO.Implementation;
@@ -155,19 +156,30 @@ namespace Syncfusion.UI.Xaml.Grid
                 base.ItemsSource = value is DataTable table ? table.DefaultView : value as IEnumerable;
             }
         }
+
+        /// <summary>
+        /// Binds each generated column to its property itself, so that a column name such as
+        /// "Namemg/l" or "Wasserbenutzung (l/s)" is not read as a binding path.
+        /// </summary>
+        protected override void OnAutoGeneratingColumn(DataGridAutoGeneratingColumnEventArgs e)
+        {
+            if (e.Column is DataGridBoundColumn column)
+                column.Binding = new Binding { Path = new PropertyPath("(0)", e.PropertyDescriptor) };
+            base.OnAutoGeneratingColumn(e);
+        }
     }
 }
 
 namespace Syncfusion.UI.Xaml.Spreadsheet
 {
     /// <summary>
-    /// Shows the active sheet of its workbook, read only. It starts with an empty workbook.
+    /// Shows the cells of the active sheet of its workbook, where an edit changes the cell. It
+    /// starts with an empty workbook.
     /// </summary>
     public class SfSpreadsheet : DataGrid
     {
         public SfSpreadsheet()
         {
-            IsReadOnly = true;
             Open(new WorkbookImpl(new WorksheetImpl(new List<string[]>())));
         }
 
@@ -177,7 +189,7 @@ namespace Syncfusion.UI.Xaml.Spreadsheet
         public void Open(IWorkbook workbook)
         {
             Workbook = workbook;
-            ItemsSource = ActiveSheet.ExportDataTable(1, 1, ActiveSheet.Rows.Length, int.MaxValue, ExcelExportDataTableOptions.None).DefaultView;
+            ItemsSource = ((WorksheetImpl)ActiveSheet).Cells.DefaultView;
         }
     }
 }

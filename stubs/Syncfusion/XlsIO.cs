@@ -1,6 +1,7 @@
 // Stand-in for Syncfusion XlsIO (not served here; paid licence). It holds only what the program
 // calls: a text file is read into one worksheet whose rows are split into cells at the separator,
-// and a range of that worksheet is exported as a DataTable.
+// a cell's value can be changed, which raises CellValueChanged, and a range of that worksheet is
+// exported as a DataTable.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -101,32 +102,35 @@ namespace Syncfusion.XlsIO.Implementation
 
     public class WorksheetImpl : IWorksheet
     {
-        private readonly List<string[]> _rows;
-
         public WorksheetImpl(List<string[]> rows)
         {
-            _rows = rows;
+            int columns = rows.Count == 0 ? 0 : rows.Max(r => r.Length);
+            for (int c = 0; c < columns; c++)
+                Cells.Columns.Add(null, typeof(string));
+            foreach (var cells in rows)
+                Cells.Rows.Add(cells);
+            Cells.ColumnChanged += (sender, e) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs());
         }
 
-        public IRange[] Rows => _rows.Select(r => (IRange)new RangeImpl()).ToArray();
+        /// <summary>
+        /// The cells, one table row a sheet row and as many columns as the widest row uses; a cell
+        /// that its row does not reach is DBNull.
+        /// </summary>
+        public DataTable Cells { get; } = new DataTable();
+
+        public IRange[] Rows => Cells.Rows.Cast<DataRow>().Select(r => (IRange)new RangeImpl()).ToArray();
         public IRange UsedRange => new RangeImpl();
 
-        // This stand-in has no cell editing, so it never raises the event.
-#pragma warning disable 0067
         public event EventHandler<CellValueChangedEventArgs> CellValueChanged;
-#pragma warning restore 0067
-
-        /// <summary>The number of columns that the widest row uses.</summary>
-        private int UsedColumnCount => _rows.Count == 0 ? 0 : _rows.Max(r => r.Length);
 
         public DataTable ExportDataTable(int firstRow, int firstColumn, int maxRows, int maxColumns, ExcelExportDataTableOptions options)
         {
             var table = new DataTable();
-            int columns = Math.Min(maxColumns, UsedColumnCount - firstColumn + 1);
-            var rows = _rows.Skip(firstRow - 1).Take(maxRows - firstRow + 1).Select(r => r.Skip(firstColumn - 1).Take(columns).ToArray()).ToList();
+            int columns = Math.Min(maxColumns, Cells.Columns.Count - firstColumn + 1);
+            var rows = Cells.Rows.Cast<DataRow>().Skip(firstRow - 1).Take(maxRows - firstRow + 1).Select(r => r.ItemArray.Skip(firstColumn - 1).Take(columns).ToArray()).ToList();
             bool namesInFirstRow = (options & ExcelExportDataTableOptions.ColumnNames) != 0 && rows.Count > 0;
             for (int c = 0; c < columns; c++)
-                table.Columns.Add(namesInFirstRow && c < rows[0].Length ? rows[0][c] : null, typeof(string));
+                table.Columns.Add(namesInFirstRow ? rows[0][c] as string : null, typeof(string));
             foreach (var cells in rows.Skip(namesInFirstRow ? 1 : 0))
                 table.Rows.Add(cells);
             return table;
