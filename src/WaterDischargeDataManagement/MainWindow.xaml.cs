@@ -106,7 +106,8 @@ namespace WaterDischargeDataManagement
 
         private void Spreadsheet_Loaded(object sender, RoutedEventArgs e)
         {
-            // Removing the handler first keeps it registered only once if Loaded fires again.
+            // Removing the handler first keeps it registered only once if Loaded fires again or
+            // this runs after an open.
             Spreadsheet.ActiveSheet.CellValueChanged -= ActiveSheet_CellValueChanged;
             Spreadsheet.ActiveSheet.CellValueChanged += ActiveSheet_CellValueChanged;
         }
@@ -170,6 +171,8 @@ namespace WaterDischargeDataManagement
                     }
                 }
                 Spreadsheet.Open(csvWorkbook);
+                // The opened workbook brings a new sheet, which needs the edit handler too.
+                Spreadsheet_Loaded(Spreadsheet, e);
                 SpreadsheetWorkbookActiveSheetAutofit();
 
                 // Schema errors are reported inside SetCsvDataToDataGrid and leave ItemsSource
@@ -254,7 +257,8 @@ namespace WaterDischargeDataManagement
 
         /// <summary>
         /// Rows with a blank name (column 1) are skipped. Column 3 is split as four postcode
-        /// characters, a separator, and the rest, e.g. "1010 Wien" gives "1010" and "Wien".
+        /// characters, a separator, and the rest, e.g. "1010 Wien" gives "1010" and "Wien", and
+        /// "1010" alone gives an empty place.
         /// </summary>
         private void TransformCsvToXmlZenterix(DataTable csvTable, string path)
         {
@@ -262,8 +266,8 @@ namespace WaterDischargeDataManagement
             var listedData = new ListedData[1];
             listedData[0] = new ListedData();
 
-            // At most 100 organizations fit, and unused slots stay null.
-            var orgs = new Organization[100];
+            // One slot per row; the slots of rows with a blank name stay null.
+            var orgs = new Organization[csvTable.Rows.Count];
             int i = 0;
             foreach (DataRow csvRow in csvTable.Rows)
             {
@@ -283,11 +287,11 @@ namespace WaterDischargeDataManagement
                 refId = new ReferenceIdentifier();
                 refId.Value = "Postgebiet (Postleitzahl)";
                 address[1] = new AddressComponent()
-                { TypeID = refId, RepresentationDesignation = csvRow[3].ToString().Substring(0, 4) };
+                { TypeID = refId, RepresentationDesignation = csvRow[3].ToString().Substring(0, Math.Min(4, csvRow[3].ToString().Length)) };
                 refId = new ReferenceIdentifier();
-                refId.Value = "Straße";
+                refId.Value = "Ort";
                 address[2] = new AddressComponent()
-                { TypeID = refId, RepresentationDesignation = csvRow[3].ToString().Substring(5, csvRow[3].ToString().Length - 5) };
+                { TypeID = refId, RepresentationDesignation = csvRow[3].ToString().Substring(Math.Min(5, csvRow[3].ToString().Length)) };
 
                 orgs[i].Address = address;
                 i++;
