@@ -45,9 +45,9 @@ namespace WaterDischargeDataManagement.Tests
         }
 
         [Fact]
-        public void RefreshListById_UnknownId_WritesNoFile()
+        public void RefreshListById_UnknownId_ThrowsAndWritesNoFile()
         {
-            new CodelistManager().RefreshListById("1");
+            Assert.ThrowsAny<Exception>(() => new CodelistManager().RefreshListById("1"));
 
             Assert.Empty(Directory.GetFiles("Data"));
         }

@@ -85,8 +85,8 @@ namespace WaterDischargeDataManagement.Model
                      "Basic " +
                      Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes(client1.ClientCredentials.UserName.UserName + ":" + client1.ClientCredentials.UserName.Password));
                  OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = requestMessage;
-                // Any failure of the call or of reading the result ends here without a file being
-                // written.
+                // Any failure of the call, of reading the result or of saving it releases the
+                // channel and is passed on to the caller.
                 try
                 {
                     GetCodeListByIDResponseType result1 = client1.GetCodeListByID(getReq1);
@@ -97,9 +97,12 @@ namespace WaterDischargeDataManagement.Model
                     // For id "3899" this writes .\Data\Codelist_3899.xml. If the Data folder does
                     // not exist, the save fails inside SerializeObject.
                     SerializeObject(data3, ".\\Data\\Codelist_" + id + ".xml");
+                    client1.Close();
                 }
                 catch (Exception)
                 {
+                    client1.Abort();
+                    throw;
                 }
             }
         }
@@ -119,9 +122,11 @@ namespace WaterDischargeDataManagement.Model
                 try
                 {
                     var resultDates = client.GetLatestChangeDates(listIds)[0].LatestChangeDate;
+                    client.Close();
                 }
                 catch (Exception)
                 {
+                    client.Abort();
                 }
             }
             return true;
@@ -141,9 +146,18 @@ namespace WaterDischargeDataManagement.Model
                 OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = requestMessage;
 
                 // Only the first returned entry is used, whatever the number of ids passed. An
-                // empty response throws.
-                var resultDates = client.GetLatestChangeDates(listId)[0].LatestChangeDate;
-                return resultDates;
+                // empty response throws, after the channel is released.
+                try
+                {
+                    var resultDates = client.GetLatestChangeDates(listId)[0].LatestChangeDate;
+                    client.Close();
+                    return resultDates;
+                }
+                catch (Exception)
+                {
+                    client.Abort();
+                    throw;
+                }
             }
         }
 
@@ -168,13 +182,14 @@ namespace WaterDischargeDataManagement.Model
         {
             XmlSerializer ser = new XmlSerializer(typeof(List<Codelist>));
             // FileMode.Open throws if the file does not exist.
-            FileStream fs = new FileStream(filename, FileMode.Open);
-            XmlReader reader = XmlReader.Create(fs);
-            List<Codelist> codelistManagerSettings;
-            codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
+            using (FileStream fs = new FileStream(filename, FileMode.Open))
+            {
+                XmlReader reader = XmlReader.Create(fs);
+                List<Codelist> codelistManagerSettings;
+                codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
 
-            fs.Close();
-            return codelistManagerSettings;
+                return codelistManagerSettings;
+            }
         }
 
         /// <summary>
@@ -208,22 +223,24 @@ namespace WaterDischargeDataManagement.Model
             }
             catch (Exception ex)
             {
-                // Errors are reported only to the console, so the caller cannot tell whether the
-                // file was written.
+                // Errors are printed to the console and passed on, so the caller knows that the
+                // file was not written.
                 System.Console.WriteLine(ex.Message);
+                throw;
             }
         }
 
         public List<Codelist> DeserializeXml(string filename)
         {
             XmlSerializer ser = new XmlSerializer(typeof(List<Codelist>));
-            FileStream fs = new FileStream(filename, FileMode.Open);
-            XmlReader reader = XmlReader.Create(fs);
-            List<Codelist> codelistManagerSettings;
-            codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
+            using (FileStream fs = new FileStream(filename, FileMode.Open))
+            {
+                XmlReader reader = XmlReader.Create(fs);
+                List<Codelist> codelistManagerSettings;
+                codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
 
-            fs.Close();
-            return codelistManagerSettings;
+                return codelistManagerSettings;
+            }
         }
     }
 }
