@@ -385,13 +385,13 @@ namespace WaterDischargeDataManagement
             var indirekteinleiterRows = csvDataTable.AsEnumerable()
                 .Where(row =>
                 {
-                    var colValIsAra = ParseStringToInt(row[19].ToString());
-                    var colValYwert = ParseStringToInt(row[20].ToString());
-                    var colValMeridian = ParseStringToInt(row[21].ToString());
+                    var colValMasterDataNr = ParseStringToInt(row[19].ToString());
+                    var colValSewageflushNr = ParseStringToInt(row[20].ToString());
+                    var colValSewagePlantNr = ParseStringToInt(row[21].ToString());
                     var colValNameIn = row[1].ToString();
-                    var colValAddrIn = row[3].ToString();
+                    var colValOrtIn = row[3].ToString();
 
-                    return (colValIsAra > 0 || colValMeridian > 0 || colValYwert > 0) || (!string.IsNullOrWhiteSpace(colValNameIn) || !string.IsNullOrWhiteSpace(colValAddrIn));
+                    return (colValMasterDataNr > 0 || colValSewagePlantNr > 0 || colValSewageflushNr > 0) || (!string.IsNullOrWhiteSpace(colValNameIn) || !string.IsNullOrWhiteSpace(colValOrtIn));
                 });
 
             // Parameter rows are only those whose column 19 is empty, non-numeric or 0, and whose
@@ -400,16 +400,16 @@ namespace WaterDischargeDataManagement
             var limitSumDataHazardousParameterRows = csvDataTable.AsEnumerable()
                 .Where(row =>
                 {
-                    var colValIsAra = ParseStringToInt(row[19].ToString());
-                    return (!colValIsAra.HasValue || colValIsAra.Value == 0) && !string.IsNullOrWhiteSpace(row[limitvalueDataHazardousColIndex].ToString());
+                    var colValMasterDataNr = ParseStringToInt(row[19].ToString());
+                    return (!colValMasterDataNr.HasValue || colValMasterDataNr.Value == 0) && !string.IsNullOrWhiteSpace(row[limitvalueDataHazardousColIndex].ToString());
                 });
 
             // Non-hazardous limit values are read from columns 28 and 29 (Namekg/d, Wertkg/d).
             var limitSumDataNotHazardousParameterRows = csvDataTable.AsEnumerable()
                 .Where(row =>
                 {
-                    var colValIsAra = ParseStringToInt(row[19].ToString());
-                    return (!colValIsAra.HasValue || colValIsAra.Value == 0) && !string.IsNullOrWhiteSpace(row[limitvalueDataNotHazardousColIndex].ToString());
+                    var colValMasterDataNr = ParseStringToInt(row[19].ToString());
+                    return (!colValMasterDataNr.HasValue || colValMasterDataNr.Value == 0) && !string.IsNullOrWhiteSpace(row[limitvalueDataNotHazardousColIndex].ToString());
                 });
 
             // Hazardous measured values are read from columns 46 and 47 (FremdNameGef,
@@ -417,8 +417,8 @@ namespace WaterDischargeDataManagement
             var measureSumDataHazardousParameterRows = csvDataTable.AsEnumerable()
                 .Where(row =>
                 {
-                    var colValIsAra = ParseStringToInt(row[19].ToString());
-                    return (!colValIsAra.HasValue || colValIsAra.Value == 0) && !string.IsNullOrWhiteSpace(row[measurevalueDataHazardousColIndex].ToString());
+                    var colValMasterDataNr = ParseStringToInt(row[19].ToString());
+                    return (!colValMasterDataNr.HasValue || colValMasterDataNr.Value == 0) && !string.IsNullOrWhiteSpace(row[measurevalueDataHazardousColIndex].ToString());
                 });
 
             // Non-hazardous measured values are read from columns 48 and 49 (FremdNameNGef,
@@ -426,8 +426,8 @@ namespace WaterDischargeDataManagement
             var measureSumDataNotHazardousParameterRows = csvDataTable.AsEnumerable()
                 .Where(row =>
                 {
-                    var colValIsAra = ParseStringToInt(row[19].ToString());
-                    return (!colValIsAra.HasValue || colValIsAra.Value == 0) && !string.IsNullOrWhiteSpace(row[measurevalueDataNotHazardousColIndex].ToString());
+                    var colValMasterDataNr = ParseStringToInt(row[19].ToString());
+                    return (!colValMasterDataNr.HasValue || colValMasterDataNr.Value == 0) && !string.IsNullOrWhiteSpace(row[measurevalueDataNotHazardousColIndex].ToString());
                 });
 
             // A row counts as deleted if column 30 (NameGel) or column 32 (OrtGel in the header
@@ -436,8 +436,8 @@ namespace WaterDischargeDataManagement
                 .Where(row =>
                 {
                     var colValNameDelete = row[deletedIndirectsColIndex].ToString();
-                    var colValNameDeletionDate = row[32].ToString();
-                    return !string.IsNullOrWhiteSpace(colValNameDelete) || !string.IsNullOrWhiteSpace(colValNameDeletionDate);
+                    var colValOrtDelete = row[32].ToString();
+                    return !string.IsNullOrWhiteSpace(colValNameDelete) || !string.IsNullOrWhiteSpace(colValOrtDelete);
                 });
 
             // CSV Daten Validieren & Fehlerlog  
@@ -491,9 +491,9 @@ namespace WaterDischargeDataManagement
                     City = dataRow[colIndex + 2].ToString(),
                 };
 
-                var datumErstGel = ParseStringToDate(dataRow[colIndex + 3].ToString());
-                if (datumErstGel.HasValue)
-                    generalDataRows[i].FirstCreatedDate = datumErstGel.Value;
+                var firstCreatedDate = ParseStringToDate(dataRow[colIndex + 3].ToString());
+                if (firstCreatedDate.HasValue)
+                    generalDataRows[i].FirstCreatedDate = firstCreatedDate.Value;
                     
                 generalDataRows[i].Source1 = dataRow[colIndex + 4].ToString();
                 generalDataRows[i].Source2 = dataRow[colIndex + 5].ToString();
@@ -847,7 +847,7 @@ namespace WaterDischargeDataManagement
 
             // ID (column 0) must be a positive integer in every row. The dictionary keeps this
             // message to a single entry, however many rows fail.
-            Dictionary<string, string> invalidScvDataSetColumns = new Dictionary<string, string>();
+            Dictionary<string, string> invalidCsvDataSetColumns = new Dictionary<string, string>();
             foreach (DataRow row in csvDataTable.Rows)
             {
                 var valWert = ParseStringToInt(row[0].ToString());
@@ -855,12 +855,12 @@ namespace WaterDischargeDataManagement
                     continue;
 
 
-                if (!invalidScvDataSetColumns.ContainsKey(csvDataTable.Columns[0].ColumnName))
-                    invalidScvDataSetColumns.Add(csvDataTable.Columns[0].ColumnName, $"\"{csvDataTable.Columns[0].ColumnName}\" muss in allen Datensätzen richtig angegeben werden!");
+                if (!invalidCsvDataSetColumns.ContainsKey(csvDataTable.Columns[0].ColumnName))
+                    invalidCsvDataSetColumns.Add(csvDataTable.Columns[0].ColumnName, $"\"{csvDataTable.Columns[0].ColumnName}\" muss in allen Datensätzen richtig angegeben werden!");
 
             }
 
-            foreach (var invalidCsvDataSetCol in invalidScvDataSetColumns)
+            foreach (var invalidCsvDataSetCol in invalidCsvDataSetColumns)
             {
                 validationErrors.Add(invalidCsvDataSetCol.Value);
             }
@@ -938,7 +938,7 @@ namespace WaterDischargeDataManagement
         {
             // True means no row failed. It becomes false on the first row that has errors, and
             // also when no row carried a positive plant number.
-            bool valErrorsExists = true;
+            bool isValid = true;
             foreach (DataRow row in rows)
             {
                 List<string> indirekteinleiterDataValErrors = ValidateIndirekteinleiterDataSet(row, colIndex, columns);
@@ -946,7 +946,7 @@ namespace WaterDischargeDataManagement
                 if (indirekteinleiterDataValErrors != null && indirekteinleiterDataValErrors.Any())
                 {
 
-                    valErrorsExists = false;
+                    isValid = false;
                     _fileLogger.Log($"Fehler in der Zeile mit der ID {row[0]}!", true);
 
                     foreach (var valError in indirekteinleiterDataValErrors)
@@ -964,10 +964,10 @@ namespace WaterDischargeDataManagement
                 _fileLogger.Log($"---------------------------------------------------", true);
                 _fileLogger.Log($"KEINE ANLAGENNUMMERN!", true);
                 _fileLogger.Log($"---------------------------------------------------", true);
-                valErrorsExists = false;
+                isValid = false;
             }
 
-            return valErrorsExists;
+            return isValid;
         }
 
         private List<string> ValidateIndirekteinleiterDataSet(DataRow row, int colIndex, DataColumnCollection columns)
@@ -983,7 +983,7 @@ namespace WaterDischargeDataManagement
                 indirekteinleiterDataValErrors.Add($"\"{columns[colIndex+1].ColumnName}\" ist ungültig!");
 
             //Validation #fv03: Das Feld *ORTIN* (Adresse:Postleitzahl Ort ) muss für jeden Datensatz angegeben werden.
-            if (string.IsNullOrWhiteSpace(row[colIndex + 2].ToString()) || !Regex.Match(row[3].ToString(), @"^(?<plz>[0-9]{4})\s*(?<ortname>([a-zA-ZöÖäÄüÜ.-]|\s)+)").Success)
+            if (string.IsNullOrWhiteSpace(row[colIndex + 2].ToString()) || !Regex.Match(row[colIndex + 2].ToString(), @"^(?<plz>[0-9]{4})\s*(?<ortname>([a-zA-ZöÖäÄüÜ.-]|\s)+)").Success)
                 indirekteinleiterDataValErrors.Add($"\"{columns[colIndex + 2].ColumnName}\" ist ungültig! Postleitzahl und Ortname müssen angegeben werden.");
 
             // Stammdatenblatt and Abwasserstrom (colIndex + 18 and + 19) must parse as unsigned
@@ -1034,19 +1034,19 @@ namespace WaterDischargeDataManagement
         /// True means every row had both name and value filled. All rows are still checked, so
         /// every bad row is logged, not just the first.
         /// </summary>
-        private bool ValidateParameterData(EnumerableRowCollection<DataRow> limitSumDataHazardousParameterRows, int colIndex, DataColumnCollection columns)
+        private bool ValidateParameterData(EnumerableRowCollection<DataRow> parameterRows, int colIndex, DataColumnCollection columns)
         {
-            bool valErrorsExists = true;
-            foreach (var row in limitSumDataHazardousParameterRows)
+            bool isValid = true;
+            foreach (var row in parameterRows)
             {
                 var colName = row[colIndex].ToString();
                 var colValue = row[colIndex + 1].ToString();
 
                 //Validation Rule #fv08: Für jeden Datensatz müssen die Felder *Namemg/l*(Liste der kennzeichnungspflichtigen Stoffe die im Abwasser auftreten können) und *Wertmg/l* (Im Anhang B PGL angegebener Schwellenwert) gefüllt sein.
                 if (!ValidateParameterDataSet(colName, colValue, row, colIndex, columns))
-                    valErrorsExists = false;
+                    isValid = false;
             }
-            return valErrorsExists;
+            return isValid;
         }
 
         /// <summary>
@@ -1088,14 +1088,14 @@ namespace WaterDischargeDataManagement
         /// </summary>
         private bool ValidateWeggefalleneIndirekteinleiterData(EnumerableRowCollection<DataRow> weggefallenIndirekteinleiterRows, int colIndex, DataColumnCollection columns)
         {
-            bool valErrorsExists = true;
+            bool isValid = true;
             foreach (DataRow row in weggefallenIndirekteinleiterRows)
             {
                 List<string> weggefallenIndirekteinleiterDataValErrors = ValidateWeggefalleneIndirekteinleiterDataSet(row, colIndex, columns);
 
                 if (weggefallenIndirekteinleiterDataValErrors != null && weggefallenIndirekteinleiterDataValErrors.Any())
                 {
-                    valErrorsExists = false;
+                    isValid = false;
                     _fileLogger.Log($"Fehler in der Zeile mit der ID {row[0]}!", true);
 
                     foreach (var valError in weggefallenIndirekteinleiterDataValErrors)
@@ -1105,7 +1105,7 @@ namespace WaterDischargeDataManagement
                 }
             }
 
-            return valErrorsExists;
+            return isValid;
         }
 
         /// <summary>
