@@ -71,37 +71,36 @@ namespace WaterDischargeDataManagement.Model
 
         public void RefreshListById(string id)
         {
-            CodeListData data3 = new CodeListData();
-            CodeListPortTypeClient client1 = new CodeListPortTypeClient("CodeListServicePort");
-            client1.ClientCredentials.UserName.UserName = "<username>";
-            client1.ClientCredentials.UserName.Password = "<password>";
-            GetCodeListByIDRequestType getReq1 = new GetCodeListByIDRequestType { CodeListID = id, LanguageID = "de" };
+            CodeListData codeListData = new CodeListData();
+            CodeListPortTypeClient client = new CodeListPortTypeClient("CodeListServicePort");
+            client.ClientCredentials.UserName.UserName = "<username>";
+            client.ClientCredentials.UserName.Password = "<password>";
+            GetCodeListByIDRequestType request = new GetCodeListByIDRequestType { CodeListID = id, LanguageID = "de" };
             // The HTTP header must be attached inside this scope and before the call. Only then
             // does it go out with this request's message.
-            using (new OperationContextScope(client1.InnerChannel)) // Start of the scope is here
+            using (new OperationContextScope(client.InnerChannel)) // Start of the scope is here
             {
                 var requestMessage = new HttpRequestMessageProperty();
                  requestMessage.Headers[HttpRequestHeader.Authorization] =
                      "Basic " +
-                     Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes(client1.ClientCredentials.UserName.UserName + ":" + client1.ClientCredentials.UserName.Password));
+                     Convert.ToBase64String(ASCIIEncoding.ASCII.GetBytes(client.ClientCredentials.UserName.UserName + ":" + client.ClientCredentials.UserName.Password));
                  OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = requestMessage;
                 // Any failure of the call, of reading the result or of saving it releases the
                 // channel and is passed on to the caller.
                 try
                 {
-                    GetCodeListByIDResponseType result1 = client1.GetCodeListByID(getReq1);
+                    GetCodeListByIDResponseType result = client.GetCodeListByID(request);
                     // Only the document is stored below. dataRows on the saved object stays null.
-                    Row[] data = result1.CodeList.SimpleCodeList.Row;
-                    CodeListDocument codelist = result1.CodeList;
-                    data3.codelist = codelist;
+                    Row[] data = result.CodeList.SimpleCodeList.Row;
+                    codeListData.codelist = result.CodeList;
                     // For id "3899" this writes .\Data\Codelist_3899.xml. If the Data folder does
                     // not exist, the save fails inside SerializeObject.
-                    SerializeObject(data3, ".\\Data\\Codelist_" + id + ".xml");
-                    client1.Close();
+                    SerializeObject(codeListData, ".\\Data\\Codelist_" + id + ".xml");
+                    client.Close();
                 }
                 catch (Exception)
                 {
-                    client1.Abort();
+                    client.Abort();
                     throw;
                 }
             }
@@ -121,7 +120,7 @@ namespace WaterDischargeDataManagement.Model
                 OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = requestMessage;
                 try
                 {
-                    var resultDates = client.GetLatestChangeDates(listIds)[0].LatestChangeDate;
+                    var latestChangeDate = client.GetLatestChangeDates(listIds)[0].LatestChangeDate;
                     client.Close();
                 }
                 catch (Exception)
@@ -149,9 +148,9 @@ namespace WaterDischargeDataManagement.Model
                 // empty response throws, after the channel is released.
                 try
                 {
-                    var resultDates = client.GetLatestChangeDates(listId)[0].LatestChangeDate;
+                    var latestChangeDate = client.GetLatestChangeDates(listId)[0].LatestChangeDate;
                     client.Close();
-                    return resultDates;
+                    return latestChangeDate;
                 }
                 catch (Exception)
                 {
@@ -185,10 +184,7 @@ namespace WaterDischargeDataManagement.Model
             using (FileStream fs = new FileStream(filename, FileMode.Open))
             {
                 XmlReader reader = XmlReader.Create(fs);
-                List<Codelist> codelistManagerSettings;
-                codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
-
-                return codelistManagerSettings;
+                return (List<Codelist>)ser.Deserialize(reader);
             }
         }
 
@@ -236,10 +232,7 @@ namespace WaterDischargeDataManagement.Model
             using (FileStream fs = new FileStream(filename, FileMode.Open))
             {
                 XmlReader reader = XmlReader.Create(fs);
-                List<Codelist> codelistManagerSettings;
-                codelistManagerSettings = (List<Codelist>)ser.Deserialize(reader);
-
-                return codelistManagerSettings;
+                return (List<Codelist>)ser.Deserialize(reader);
             }
         }
     }
